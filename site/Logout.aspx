@@ -1,0 +1,6 @@
+<%@ Page Language="C#" %>
+<html>
+<body>
+    <p>You have signed out.</p>
+</body>
+</html>
