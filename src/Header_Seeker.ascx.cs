@@ -27,7 +27,7 @@ public class control_Header_Seeker : System.Web.UI.UserControl
         timeZones = GetDateTime.ShowPossibleTimeZones();
         int localIndex = timeZones.IndexOf(TimeZoneInfo.Local);
         TimeSpan offset = timeZones[localIndex].GetUtcOffset(UTC);
-        UTC.Add(offset);
+        UTC = UTC.Add(offset);
     }
 
     protected void LinkButton1_Click(object sender, EventArgs e)
